@@ -114,10 +114,8 @@ namespace TimeCounter {
         #region Accessors
         public int CountingTime {
             set {
-                m_CountingTime = value;
-                // Setting the spinner outside 1–300 throws from NumericUpDown, and that happens
-                // after m_CountingTime has already been assigned.
                 NumericUpDownMaxCount.Value = (decimal)value;
+                m_CountingTime = value;
                 RedrawText();
             }
             get {
