@@ -114,7 +114,7 @@ namespace TimeCounter {
         #region Accessors
         public int CountingTime {
             set {
-                NumericUpDownMaxCount.Value = (decimal)value;
+                NumericUpDownMaxCount.Value = value;
                 m_CountingTime = value;
                 RedrawText();
             }
